@@ -1,0 +1,15 @@
+#region Using
+
+using Ralrolio.Core.Domain.Entities;
+
+#endregion
+
+namespace Ralrolio.Evolution.Domain.Entities.Contabilidad
+{
+    /// <summary>
+    /// An income-tax withholding sub-key; nothing in this library reads its members.
+    /// </summary>
+    public class SubClavePercepcionIrpf : Entity
+    {
+    }
+}

@@ -1,0 +1,15 @@
+#region Using
+
+using Ralrolio.Core.Domain.Entities;
+
+#endregion
+
+namespace Ralrolio.Evolution.Domain.Entities.Maestros
+{
+    /// <summary>
+    /// A VAT rate; nothing in this library reads its members.
+    /// </summary>
+    public class IVA : Entity
+    {
+    }
+}
