@@ -7,9 +7,7 @@ namespace Ralrolio.Evolution.Contabilidad.Domain.Factories.Contabilidad
     {
         public static EmpresaContabilidad CreateEmpresa()
         {
-            var empresaContabilidad = new EmpresaContabilidad();
-
-            return empresaContabilidad;
+            return new EmpresaContabilidad();
         }
 
         /// <summary>

@@ -11,13 +11,11 @@ namespace Ralrolio.Evolution.Contabilidad.Domain.Factories.Contabilidad
         /// </summary>
         public static FacturaContable CreateFacturaContable()
         {
-            var factura = new FacturaContable
+            return new FacturaContable
             {
                 Lineas = new List<LineaFacturaContable>(),
                 Resumenes = new List<ResumenFacturaContable>()
             };
-
-            return factura;
         }
 
 		public static LineaFacturaContable CreateLineaFacturaContable()
@@ -30,13 +28,11 @@ namespace Ralrolio.Evolution.Contabilidad.Domain.Factories.Contabilidad
 		/// </summary>
 		public static ResumenFacturaContable CreateResumenFacturaContable()
 		{
-			var resumenLinea = new ResumenFacturaContable
+			return new ResumenFacturaContable
 			{
 				Lineas = new List<LineaResumenFacturaContable>(),
 				LineasRetencion = new List<LineaResumenRetencionFacturaContable>()
 			};
-
-			return resumenLinea;
 		}
 
 		public static LineaResumenFacturaContable CreateLineaResumenFacturaContable()
