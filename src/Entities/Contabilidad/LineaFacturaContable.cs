@@ -49,7 +49,7 @@ namespace Ralrolio.Evolution.Contabilidad.Domain.Entities.Contabilidad
 		public virtual CuentaContableEmpresa CtaRecargoSoporte { get; set; }
 
         /// <summary>
-        /// The sale operation type sits beside the purchase one; the shown code never requires that
+        /// The sale operation type sits beside the purchase one; nothing here requires that
         /// only one is set.
         /// </summary>
         public virtual TipoOperacionVenta TipoOperacionVenta { get; set; }
